@@ -6,10 +6,18 @@ using Autodesk.Gis.Map.Workflow.ComponentModel;
 
 namespace DemoActivity
 {
+    /// <summary>
+    /// DemoAct
+    /// </summary>
     public class DemoAct : MapSequence
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DemoAct"/> class.
+        /// </summary>
         public DemoAct()
         {
+            // Sets the activity name while CanModifyActivities is temporarily true, then locks
+            // modification again before the constructor returns.
             InitializeComponent();
         }
 
